@@ -403,6 +403,42 @@ namespace MiroLio
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.PreserveSig()]
         public virtual extern void AboutBox();
+        
+        public virtual extern event _DZALMEVOEvents_OnErrorEventHandler OnError;
+        
+        public virtual extern event _DZALMEVOEvents_NewOrderReportEventHandler NewOrderReport;
+        
+        public virtual extern event _DZALMEVOEvents_ConnectStatusChangedEventHandler ConnectStatusChanged;
+        
+        public virtual extern event _DZALMEVOEvents_OBNewOrderReportEventHandler OBNewOrderReport;
+        
+        public virtual extern event _DZALMEVOEvents_OrdRestoreCompleteEventHandler OrdRestoreComplete;
+        
+        public virtual extern event _DZALMEVOEvents_DelOrderReportEventHandler DelOrderReport;
+        
+        public virtual extern event _DZALMEVOEvents_QueryReturnEventHandler QueryReturn;
+        
+        public virtual extern event _DZALMEVOEvents_CAVerifyExEventHandler CAVerifyEx;
+        
+        public virtual extern event _DZALMEVOEvents_OBOrdRestoreCompleteEventHandler OBOrdRestoreComplete;
+        
+        public virtual extern event _DZALMEVOEvents_NewDealReportEventHandler NewDealReport;
+        
+        public virtual extern event _DZALMEVOEvents_OBChgOrderReportEventHandler OBChgOrderReport;
+        
+        public virtual extern event _DZALMEVOEvents_ChgOrderReportEventHandler ChgOrderReport;
+        
+        public virtual extern event _DZALMEVOEvents_OBDelOrderReportEventHandler OBDelOrderReport;
+        
+        public virtual extern event _DZALMEVOEvents_OnOrderFailEventHandler OnOrderFail;
+        
+        public virtual extern event _DZALMEVOEvents_OBNewDealReportEventHandler OBNewDealReport;
+        
+        public virtual extern event _DZALMEVOEvents_OnTradeStatusEventHandler OnTradeStatus;
+        
+        public virtual extern event _DZALMEVOEvents_OBChgDealReportEventHandler OBChgDealReport;
+        
+        public virtual extern event _DZALMEVOEvents_ChgDealReportEventHandler ChgDealReport;
     }
 }
 #pragma warning restore 1591
