@@ -13,7 +13,7 @@ namespace MiroLio
         /// </summary>
         private global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
         /// <summary>
-        /// Holds one sink helper per added handler, across all seventeen events. It is null before
+        /// Holds one sink helper per added handler, across all eighteen events. It is null before
         /// the first add and again after the last remove, and it is set and cleared together with
         /// m_ConnectionPoint.
         /// </summary>
@@ -74,7 +74,7 @@ namespace MiroLio
                     // accepts, so it has to be stored on the helper.
                     m_ConnectionPoint.Advise(helper, out cookie);
                     helper.m_dwCookie = cookie;
-                    // Only this event's delegate field is set on the helper, and the other sixteen
+                    // Only this event's delegate field is set on the helper, and the other seventeen
                     // stay null. That is why every remove accessor checks its field for null
                     // before calling Equals.
                     helper.m_ConnectStatusChangedDelegate = value;

@@ -6,8 +6,8 @@
 //   1 Fut, 2 Opt, 3 Opt2, 4 Stk, 5 OBFut (overseas), 6 Fut2.
 // nActType of the Reduce members: 2 cancels the order (DelOrderReport); any other code changes it
 // (ChgOrderReport).
-// A report row is the order data's comma-separated fields after an order number: field 0 is the
-// number the control gives the order (1, 2, ...), field 1 on are the fields it was given.
+// A report row is the order data's comma-separated fields after a number: field 0 is the number the
+// control gives each Place or Reduce call (1, 2, ...), field 1 on are the fields it was given.
 namespace MiroLio.StandIn
 {
     using System;
