@@ -33,11 +33,11 @@ namespace MiroLio
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
             // These are the interface ID bytes passed to the container. The Guid(byte[])
             // constructor requires exactly 16 bytes.
-            global::System.Guid m_uuid = new global::System.Guid(new byte[] { 229, 91, 131, 85, 142, 116, 120, 67, 187, 12, 152, 226, 34, 158, 222, 64 });
+            global::System.Guid interfaceId = new global::System.Guid(new byte[] { 229, 91, 131, 85, 142, 116, 120, 67, 187, 12, 152, 226, 34, 158, 222, 64 });
             // FindConnectionPoint takes the ID by ref, so it needs a local variable. A failing
             // result surfaces as an exception before either field is assigned, so
             // m_ConnectionPoint stays null and the next add calls Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref m_uuid, out pCP);
+            m_ConnectionPointContainer.FindConnectionPoint(ref interfaceId, out pCP);
             m_ConnectionPoint = pCP;
             // The list is always created fresh here. After the last remove clears it, the next
             // Init starts from an empty list rather than keeping stale helpers.
