@@ -60,7 +60,7 @@ namespace MiroLio {
         /// </summary>
         public int m_dwCookie;
         
-        public void ConnectStatusChanged(int a) {
+        public void ConnectStatusChanged(int nStatus) {
             // Reads the field once into a local so that a handler removed on another thread
             // between the null check and the call cannot cause a NullReferenceException. The same
             // pattern is repeated in every event method below.
@@ -68,7 +68,7 @@ namespace MiroLio {
             // With no subscriber the notification is ignored. Any exception thrown by a subscribed
             // handler propagates back out of this method to the COM caller.
             if ((tempDelegate != null)) {
-                tempDelegate(a);
+                tempDelegate(nStatus);
             }
         }
         
@@ -76,10 +76,10 @@ namespace MiroLio {
         /// Both strings pass through unchanged and may be null. No checks are made on the code or
         /// the text.
         /// </summary>
-        public void OnError(int a, string b, string c) {
+        public void OnError(int nErrorType, string ErrCode, string ErrMsg) {
             _DZALMEVOEvents_OnErrorEventHandler tempDelegate = m_OnErrorDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b, c);
+                tempDelegate(nErrorType, ErrCode, ErrMsg);
             }
         }
         
@@ -98,38 +98,38 @@ namespace MiroLio {
         /// The two integers are forwarded in the same order as received. The four report events
         /// below behave the same way.
         /// </summary>
-        public void NewOrderReport(int a, int b) {
+        public void NewOrderReport(int nDataType, int nDataIndex) {
             _DZALMEVOEvents_NewOrderReportEventHandler tempDelegate = m_NewOrderReportDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nDataType, nDataIndex);
             }
         }
         
-        public void ChgOrderReport(int a, int b) {
+        public void ChgOrderReport(int nDataType, int nDataIndex) {
             _DZALMEVOEvents_ChgOrderReportEventHandler tempDelegate = m_ChgOrderReportDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nDataType, nDataIndex);
             }
         }
         
-        public void NewDealReport(int a, int b) {
+        public void NewDealReport(int nDataType, int nDataIndex) {
             _DZALMEVOEvents_NewDealReportEventHandler tempDelegate = m_NewDealReportDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nDataType, nDataIndex);
             }
         }
         
-        public void ChgDealReport(int a, int b) {
+        public void ChgDealReport(int nDataType, int nDataIndex) {
             _DZALMEVOEvents_ChgDealReportEventHandler tempDelegate = m_ChgDealReportDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nDataType, nDataIndex);
             }
         }
         
-        public void DelOrderReport(int a, int b) {
+        public void DelOrderReport(int nDataType, int nDataIndex) {
             _DZALMEVOEvents_DelOrderReportEventHandler tempDelegate = m_DelOrderReportDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nDataType, nDataIndex);
             }
         }
         
@@ -137,31 +137,31 @@ namespace MiroLio {
         /// The string is passed through as is. Any parsing or handling of empty results is left to
         /// the handler.
         /// </summary>
-        public void QueryReturn(string a) {
+        public void QueryReturn(string rtnData) {
             _DZALMEVOEvents_QueryReturnEventHandler tempDelegate = m_QueryReturnDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a);
+                tempDelegate(rtnData);
             }
         }
         
-        public void OnOrderFail(int a, string b, string c) {
+        public void OnOrderFail(int MsgType, string ErrCode, string ErrMsg) {
             _DZALMEVOEvents_OnOrderFailEventHandler tempDelegate = m_OnOrderFailDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b, c);
+                tempDelegate(MsgType, ErrCode, ErrMsg);
             }
         }
         
-        public void OnTradeStatus(string a) {
+        public void OnTradeStatus(string sTradeStatus) {
             _DZALMEVOEvents_OnTradeStatusEventHandler tempDelegate = m_OnTradeStatusDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a);
+                tempDelegate(sTradeStatus);
             }
         }
         
-        public void CAVerifyEx(int a) {
+        public void CAVerifyEx(int code) {
             _DZALMEVOEvents_CAVerifyExEventHandler tempDelegate = m_CAVerifyExDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a);
+                tempDelegate(code);
             }
         }
         
@@ -177,38 +177,38 @@ namespace MiroLio {
             }
         }
         
-        public void OBNewOrderReport(int a, int b) {
+        public void OBNewOrderReport(int nDataType, int nDataIndex) {
             _DZALMEVOEvents_OBNewOrderReportEventHandler tempDelegate = m_OBNewOrderReportDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nDataType, nDataIndex);
             }
         }
         
-        public void OBChgOrderReport(int a, int b) {
+        public void OBChgOrderReport(int nDataType, int nDataIndex) {
             _DZALMEVOEvents_OBChgOrderReportEventHandler tempDelegate = m_OBChgOrderReportDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nDataType, nDataIndex);
             }
         }
         
-        public void OBNewDealReport(int a, int b) {
+        public void OBNewDealReport(int nDataType, int nDataIndex) {
             _DZALMEVOEvents_OBNewDealReportEventHandler tempDelegate = m_OBNewDealReportDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nDataType, nDataIndex);
             }
         }
         
-        public void OBChgDealReport(int a, int b) {
+        public void OBChgDealReport(int nDataType, int nDataIndex) {
             _DZALMEVOEvents_OBChgDealReportEventHandler tempDelegate = m_OBChgDealReportDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nDataType, nDataIndex);
             }
         }
         
-        public void OBDelOrderReport(int a, int b) {
+        public void OBDelOrderReport(int nDataType, int nDataIndex) {
             _DZALMEVOEvents_OBDelOrderReportEventHandler tempDelegate = m_OBDelOrderReportDelegate;
             if ((tempDelegate != null)) {
-                tempDelegate(a, b);
+                tempDelegate(nDataType, nDataIndex);
             }
         }
         
